@@ -1,0 +1,7 @@
+using Xcam.Data;
+
+namespace Xcam;
+public partial class App : Application
+	{
+    public static string[] _args;
+    }

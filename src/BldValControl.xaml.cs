@@ -1,0 +1,4 @@
+namespace Xcam;
+public partial class BldValControl : UserControl
+{
+}

@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace Xcam;
+
+internal static class ClipboardUtil
+{
+}

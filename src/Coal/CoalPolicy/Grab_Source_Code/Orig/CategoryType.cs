@@ -1,0 +1,9 @@
+namespace Xcam
+{
+    public enum CategoryType
+    {
+        GCAM,
+        KETEP,
+        MBO
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+
+using Common;
+
+using CommonLib;
+
+namespace Xcam
+{
+    /// <summary>
+    /// Interaction logic for ResultPanel.xaml
+    /// </summary>
+    public partial class ResultPanel : UserControl
+    {
+        public static ResultPanel Instance { get; }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+
+namespace Xcam
+{
+    /// <summary>
+    /// Interaction logic for SankeyCanvas.xaml
+    /// </summary>
+    public partial class SankeyCanvas : UserControl
+    {
+        public void InitControl(List<string> scenarios, List<string> regions)
+        {
+        }
+        public string Scenario { get; set; }
+        public string Region { get; set; }
+        public int Year { get; set; }
+    }
+}

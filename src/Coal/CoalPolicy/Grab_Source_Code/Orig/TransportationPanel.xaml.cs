@@ -1,0 +1,14 @@
+using System.Windows;
+using System.Windows.Controls;
+
+using Common;
+
+namespace Xcam
+{
+    public partial class TransportationPanel : UserControl
+    {
+        public void UpdatePanel()
+        {
+        }
+    }
+}

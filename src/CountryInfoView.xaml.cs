@@ -1,0 +1,7 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Xcam;
+public partial class CountryInfoView : UserControl
+    {
+  }

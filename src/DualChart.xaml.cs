@@ -1,0 +1,7 @@
+using Common;
+using SfChartControl;
+
+namespace Xcam;
+public partial class DualChart : UserControl
+    	{
+    }

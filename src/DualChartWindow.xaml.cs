@@ -1,0 +1,7 @@
+using Common;
+using System.Windows.Controls;
+
+namespace Xcam;
+public partial class DualChartWindow : Window
+    {
+    }

@@ -1,0 +1,6 @@
+using Common;
+
+namespace Xcam;
+public partial class EnergyBalanceTable : UserControl
+	{
+  }

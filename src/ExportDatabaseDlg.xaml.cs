@@ -1,0 +1,6 @@
+using System.Windows.Controls;
+
+namespace Xcam;
+public partial class ExportDatabaseDlg : Window
+	{
+  }

@@ -1,0 +1,8 @@
+using Xcam.Data;
+using SfChartControl;
+
+namespace Xcam;
+
+public partial class GlobalPane : UserControl
+    {
+    }

@@ -1,0 +1,6 @@
+using Xcam.Data;
+
+namespace Xcam;
+public partial class LandUsePanel : UserControl
+    {
+    }
