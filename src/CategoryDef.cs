@@ -9,4 +9,23 @@ namespace Xcam;
 public partial class CategoryDef : INotifyPropertyChanged, IComparable<CategoryDef>
     {
     public event PropertyChangedEventHandler? PropertyChanged;
+
+    private string? _code;
+
+    public string? Code
+        {
+        get => _code;
+        set
+            {
+            if (_code == value)
+                return;
+            _code = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Code)));
+            }
+        }
+
+    public int CompareTo(CategoryDef? other)
+        {
+        return other == null ? 1 : string.CompareOrdinal(Code, other.Code);
+        }
     }

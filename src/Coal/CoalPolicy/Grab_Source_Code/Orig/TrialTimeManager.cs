@@ -1,14 +1,26 @@
 using Common;
 using CommonLib;
+using System.Globalization;
+using System.IO;
 using System.Windows;
 
 namespace Xcam
 {
     public class TrialTimeManager
     {
+        private const int TrialDays = 30;
+
         public bool IsExpired()
         {
-            return false;
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create), "Xcam");
+            string file = Path.Combine(folder, "trial.txt");
+            if (!File.Exists(file))
+            {
+                Directory.CreateDirectory(folder);
+                File.WriteAllText(file, DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            }
+            DateTime start = DateTime.ParseExact(File.ReadAllText(file).Trim(), "yyyy-MM-dd", CultureInfo.InvariantCulture);
+            return (DateTime.Today - start).TotalDays > TrialDays;
         }
     }
 }

@@ -1,0 +1,5 @@
+namespace Xcam.Containers;
+
+public class Workspace
+    {
+    }

@@ -1,0 +1,5 @@
+namespace Xcam.Data;
+
+public class SankeyNode
+    {
+    }
