@@ -4,13 +4,19 @@ namespace Common
 {
     public class MarketInfo
     {
+        public double Price { get; set; }
     }
 
     public class CountryInfo
     {
+        public string Name { get; set; } = "";
+        public double Value { get; set; }
     }
 
     public class RegionInfo
     {
+        public string Name { get; set; } = "";
+        public List<CountryInfo> Countries { get; set; } = new();
+        public string ColorName { get; set; } = "";
     }
 }

@@ -8,8 +8,14 @@ namespace Xcam
     /// </summary>
     public partial class LogView : UserControl
     {
+        public LogView()
+        {
+            InitializeComponent();
+        }
+
         public void ClearLog()
         {
+            LogBox.Clear();
         }
     }
 }

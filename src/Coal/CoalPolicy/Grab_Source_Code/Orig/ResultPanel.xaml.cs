@@ -12,6 +12,11 @@ namespace Xcam
     /// </summary>
     public partial class ResultPanel : UserControl
     {
-        public static ResultPanel Instance { get; }
+        public ResultPanel()
+        {
+            Instance = this;
+        }
+
+        public static ResultPanel Instance { get; private set; }
     }
 }

@@ -13,6 +13,11 @@ namespace Xcam
     /// </summary>
     public partial class RunPanel : UserControl
     {
-        public static RunPanel Instance { get; }
+        public RunPanel()
+        {
+            Instance = this;
+        }
+
+        public static RunPanel Instance { get; private set; }
     }
 }

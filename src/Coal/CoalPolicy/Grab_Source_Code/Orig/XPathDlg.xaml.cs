@@ -5,7 +5,12 @@ namespace Xcam
 {
     public partial class XPathDlg : Window
     {
-        public static XPathDlg Instance { get; }
+        public XPathDlg()
+        {
+            Instance = this;
+        }
+
+        public static XPathDlg Instance { get; private set; }
 
         enum QueryType
         {
