@@ -2,4 +2,5 @@ namespace Xcam.Data;
 
 public class SankeyNode
     {
+    public string Name { get; set; } = "";
     }
