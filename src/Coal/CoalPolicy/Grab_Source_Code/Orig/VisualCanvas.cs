@@ -9,30 +9,45 @@ namespace Xcam
         protected VisualCollection _visuals;
         protected TransformGroup _transform;
 
+        public VisualCanvas()
+        {
+            _visuals = new VisualCollection(this);
+            _transform = new TransformGroup();
+        }
+
         public void AddVisual(DrawingVisual dv)
         {
+            dv.Transform = _transform;
+            _visuals.Add(dv);
         }
         public void DeleteVisual(DrawingVisual dv)
         {
+            _visuals.Remove(dv);
         }
 
         public void ClearVisuals()
         {
+            _visuals.Clear();
         }
 
         public void ReplaceVisualAt(int index, DrawingVisual dv)
         {
+            dv.Transform = _transform;
+            _visuals[index] = dv;
         }
 
         public void OffsetVisuals(double x, double y)
         {
+            _transform.Children.Add(new TranslateTransform(x, y));
         }
 
         public void ScaleVisuals(double x, double y)
         {
+            _transform.Children.Add(new ScaleTransform(x, y));
         }
         public void ZoomVisuals(double zoom)
         {
+            ScaleVisuals(zoom, zoom);
         }
 
 
@@ -51,6 +66,7 @@ namespace Xcam
 
         protected void DeleteLast()
         {
+            _visuals.RemoveAt(_visuals.Count - 1);
         }
 
         public int VisualCount
