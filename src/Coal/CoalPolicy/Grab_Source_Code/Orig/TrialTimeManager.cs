@@ -9,6 +9,7 @@ namespace Xcam
     public class TrialTimeManager
     {
         private const int TrialDays = 30;
+        private const string DateFormat = "yyyy-MM-dd";
 
         public bool IsExpired()
         {
@@ -17,9 +18,9 @@ namespace Xcam
             if (!File.Exists(file))
             {
                 Directory.CreateDirectory(folder);
-                File.WriteAllText(file, DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+                File.WriteAllText(file, DateTime.Today.ToString(DateFormat, CultureInfo.InvariantCulture));
             }
-            DateTime start = DateTime.ParseExact(File.ReadAllText(file).Trim(), "yyyy-MM-dd", CultureInfo.InvariantCulture);
+            DateTime start = DateTime.ParseExact(File.ReadAllText(file).Trim(), DateFormat, CultureInfo.InvariantCulture);
             return (DateTime.Today - start).TotalDays > TrialDays;
         }
     }
