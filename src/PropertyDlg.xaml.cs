@@ -40,7 +40,7 @@ namespace Xcam
             }
             public string HexValue
             {
-                get { return ColorBrush.Color.ToString().Substring(3); }
+                get { return Color.ToString().Substring(3); }
             }
         }
     }
